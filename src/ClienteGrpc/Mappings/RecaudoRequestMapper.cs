@@ -166,6 +166,7 @@ public static class RecaudoRequestMapper
             ComercioId = command.ComercioId.ToString(),
             DispositivoId = command.DispositivoId.ToString(),
             DispositivoNombre = command.DispositivoNombre,
+            SucursalNombre = command.SucursalNombre,
             SucursalId = command.SucursalId.ToString(),
             RecaudadorId = command.RecaudadorId.ToString(),
             RecaudadorNombreCompleto = command.RecaudadorNombreCompleto,

@@ -55,4 +55,5 @@ public interface IRecaudoClienteWrapper
     /// </summary>
     Task<ActualizarEstadoConciliacionResponse> ActualizarEstadoConciliacion(Guid recaudoId, EstadoConciliacionEnum estadoConciliacion);
     Task<TieneRecaudoEnCursoDTO> TieneRecaudoEnCurso(Guid personaId);
+    Task<RecaudoCobranzaDTO> ObtenerRecaudoCobranza(Guid personaId);
 }
