@@ -128,7 +128,7 @@ public class RecaudoClienteWrapper : IRecaudoClienteWrapper
 
         var response = await _recaudoClient.ObtenerRecaudoPendientePorClaveAsync(request);
 
-        var dto = RecaudoResponseMapper.Map<ObtenerRecaudoPendientePorClaveResponse>(response);
+        var dto = RecaudoResponseMapper.Map<ObtenerRecaudoPendientePorClaveDTO>(response);
 
         return dto;
     }
