@@ -187,10 +187,10 @@ public class RecaudoClienteWrapper : IRecaudoClienteWrapper
             Limit = limit
         };
 
-        var response = RecaudoResponseMapper
+        var dto = RecaudoResponseMapper
             .Map<DetallesRecaudoDTO>(await _recaudoClient.ObtenerRecaudosPorCedulaAsync(request));
 
-        return response;
+        return dto;
     }
 
     public async Task<ObtenerRecaudosPorEstadoFinancieroResponse> ObtenerRecaudosPorEstadoFinanciero(Guid recaudadorId, string estadoConciliacion, int offset = 0, int limin = 50)
@@ -221,9 +221,9 @@ public class RecaudoClienteWrapper : IRecaudoClienteWrapper
             PersonaId = personaId.ToString()
         };
 
-        var response = RecaudoResponseMapper
+        var dto = RecaudoResponseMapper
             .Map<RecaudoDTO>(await _recaudoClient.ObtenerRecaudoAsync(request));
-        return response;
+        return dto;
     }
     
     public async Task<RecaudoDTO> ObtenerRecaudoPorEstadoConciliacionClaveRecaudo(string claveRecaudo, string estadoConciliacion)
@@ -234,9 +234,9 @@ public class RecaudoClienteWrapper : IRecaudoClienteWrapper
             EstadoConciliacion = estadoConciliacion
         };
 
-        var response = RecaudoResponseMapper
+        var dto = RecaudoResponseMapper
             .Map<RecaudoDTO>(await _recaudoClient.ObtenerRecaudoPorEstadoConciliacionClaveAsync(request));
-        return response;
+        return dto;
     }
     
     public async Task<RecaudoDTO> ObtenerRecaudoPorClaveRecaudo(string claveRecaudo)
@@ -246,9 +246,9 @@ public class RecaudoClienteWrapper : IRecaudoClienteWrapper
             ClaveRecaudo = claveRecaudo
         };
 
-        var response = RecaudoResponseMapper
+        var dto = RecaudoResponseMapper
             .Map<RecaudoDTO>(await _recaudoClient.ObtenerRecaudoPorClaveRecaudoAsync(request));
-        return response;
+        return dto;
     }
 
     public async Task<ObtenerTotalDescuentosResponse> ObtenerTotalDescuentos(Guid personaId)
